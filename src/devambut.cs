@@ -1,0 +1,51 @@
+using UnityEngine;
+
+
+[System.Serializable]
+public class devambut : MonoBehaviour {
+
+    public GUISkin skiss;
+	
+	 /// <summary>
+	 /// Static, so the flag survives scene loads. Every path that leaves the pause clears all three
+	 /// flags together.
+	 /// </summary>
+	 [System.NonSerialized]
+    public static bool button1=false;
+	public GameObject gsgel;
+
+	public Vector3 v3NextPos;		
+	 	
+	 	
+	void Start () {
+
+	}
+	
+	 void Update () {
+		
+
+    }	
+	
+	void OnGUI(){
+		bool x = true;
+		GUI.skin=skiss;
+
+
+		
+		// The resume button exists only while the game is paused.
+		if(button1==x){
+
+
+
+if (GUI.Button(new Rect(Screen.width*(float)0, Screen.height*(float)0.25, Screen.width*(float)0.1, Screen.height*(float)0.06),"")){
+// Restores normal time. Clearing all three flags hides the resume, garage and home buttons as a
+// set.
+Time.timeScale=1;
+button1 =false;
+garagebut.button2 =false;
+homebut.button3 =false;
+}
+		}
+	}
+	
+}

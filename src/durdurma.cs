@@ -1,0 +1,37 @@
+using UnityEngine;
+
+
+[System.Serializable]
+public class durdurma : MonoBehaviour {
+
+    public Texture btnTexture;
+
+    public GUISkin skiss;
+	
+	public GameObject gsgel;
+
+	public Vector3 v3NextPos;
+	
+	
+void OnGUI(){
+GUI.skin=skiss;
+
+
+ // Pause button. With time scale 0, time-based updates and physics stop until one of the three
+ // buttons restores it.
+ if (GUI.Button(new Rect(Screen.width*(float)0, Screen.height*(float)0.13, Screen.width*(float)0.1, Screen.height*(float)0.06),"")){
+Time.timeScale=0;
+
+// Shows the resume, garage and home buttons together.
+devambut.button1 =true;
+garagebut.button2 =true;
+homebut.button3 =true;
+}
+
+
+
+
+
+
+}
+}

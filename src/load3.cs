@@ -1,0 +1,32 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public class load3 : MonoBehaviour
+{
+    public bool secd1;
+
+    public load3()
+    {
+    }
+
+    public virtual System.Collections.IEnumerator Start()
+    {
+        // WaitForSeconds counts scaled time, so the flag stays false while Time.timeScale is 0.
+        yield return new WaitForSeconds(3);
+        secd1 = true;
+    }
+
+    public virtual void Update()
+    {
+        // After three seconds every Update asks to load gemis2 until the scene changes.
+        bool x = true;
+        if (secd1 == x)
+            Application.LoadLevel("gemis2");
+    }
+
+    public virtual void Main()
+    {
+    }
+}
