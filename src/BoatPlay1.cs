@@ -28,7 +28,7 @@ public GameObject gcam5;
 		// Play button for slot 0. It has no saved ownership check, so this boat is always
 		// playable.
 		if(CameraPanLeft.PressCount==0){
-         if (GUI.Button(new Rect(Screen.width*(float)0.15, Screen.height*(float)0.88, Screen.width*(float)0.3, Screen.height*(float)0.08),"")){
+         if (GUI.Button(new Rect(Screen.width*0.15f, Screen.height*0.88f, Screen.width*0.3f, Screen.height*0.08f),"")){
 			// Shifts each camera left by PressCount*15 units. Here PressCount is 0, so the offset
 			// is 0.
 			v3NextPos.x = (gcam.transform.position.x)-(CameraPanLeft.PressCount*15);

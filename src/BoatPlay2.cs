@@ -28,7 +28,7 @@ public class BoatPlay2 : MonoBehaviour
 		// Shown only on slot 1 and only once the saved flag is 1. That flag is set by the purchase
 		// on the same slot.
 		if((PlayerPrefs.GetInt("korsa1", 0)==1)&&(CameraPanLeft.PressCount==1)){
-         if (GUI.Button(new Rect(Screen.width*(float)0.15, Screen.height*(float)0.88, Screen.width*(float)0.3, Screen.height*(float)0.08),"")){
+         if (GUI.Button(new Rect(Screen.width*0.15f, Screen.height*0.88f, Screen.width*0.3f, Screen.height*0.08f),"")){
 			// Offset is PressCount*15. On slot 1 each camera moves 15 units left.
 			v3NextPos.x = (gcam.transform.position.x)-(CameraPanLeft.PressCount*15);
 			v3NextPos.y = (gcam.transform.position.y);

@@ -27,7 +27,7 @@ public class BoatPlay3 : MonoBehaviour
 		
 		// Shown only on slot 2 and only after the purchase has saved this flag as 1.
 		if((PlayerPrefs.GetInt("gemi3", 0)==1)&&(CameraPanLeft.PressCount==2)){
-         if (GUI.Button(new Rect(Screen.width*(float)0.15, Screen.height*(float)0.88, Screen.width*(float)0.3, Screen.height*(float)0.08),"")){
+         if (GUI.Button(new Rect(Screen.width*0.15f, Screen.height*0.88f, Screen.width*0.3f, Screen.height*0.08f),"")){
 			// On slot 2 each camera moves 2*15 = 30 units left.
 			v3NextPos.x = (gcam.transform.position.x)-(CameraPanLeft.PressCount*15);
 			v3NextPos.y = (gcam.transform.position.y);

@@ -27,7 +27,7 @@ public class BoatPlay4 : MonoBehaviour
 		
 		// Shown only on slot 3 and only after the purchase has saved this flag as 1.
 		if((PlayerPrefs.GetInt("koyun4", 0)==1)&&(CameraPanLeft.PressCount==3)){
-         if (GUI.Button(new Rect(Screen.width*(float)0.15, Screen.height*(float)0.88, Screen.width*(float)0.3, Screen.height*(float)0.08),"")){
+         if (GUI.Button(new Rect(Screen.width*0.15f, Screen.height*0.88f, Screen.width*0.3f, Screen.height*0.08f),"")){
 			// On slot 3 each camera moves 3*15 = 45 units left.
 			v3NextPos.x = (gcam.transform.position.x)-(CameraPanLeft.PressCount*15);
 			v3NextPos.y = (gcam.transform.position.y);

@@ -20,7 +20,7 @@ public class BoatSlot1 : MonoBehaviour
 		
 		// Drawn only while the garage is on slot 0, so only one slot's area is active at a time.
 		if(CameraPanLeft.PressCount==0){
-         if (GUI.Button(new Rect((float)Screen.width*((float)0.01), Screen.height*(float)0.57, Screen.width*(float)0.98, Screen.height*(float)0.33),"")){
+         if (GUI.Button(new Rect(Screen.width*0.01f, Screen.height*0.57f, Screen.width*0.98f, Screen.height*0.33f),"")){
 		
 		}	
 		}

@@ -20,7 +20,7 @@ public class LOGS : MonoBehaviour
 
          // Full-width strip near the top: on a 1000x600 screen it spans x 10 to 990 and y 42 to
          // 102. A press has no effect.
-         if (GUI.Button(new Rect((float)Screen.width*((float)0.01), Screen.height*(float)0.07, Screen.width*(float)0.98, Screen.height*(float)0.1),"")){
+         if (GUI.Button(new Rect(Screen.width*0.01f, Screen.height*0.07f, Screen.width*0.98f, Screen.height*0.1f),"")){
 		
 		}	
 		

@@ -17,7 +17,7 @@ public class MOREGAMES : MonoBehaviour
 		
 // Centred button 70% of the screen wide, starting halfway down. It opens the page in the external
 // browser.
-if (GUI.Button(new Rect(Screen.width*(float)0.15,Screen.height*(float)0.5,Screen.width*(float)0.7,Screen.height*(float)0.15),"")){
+if (GUI.Button(new Rect(Screen.width*0.15f,Screen.height*0.5f,Screen.width*0.7f,Screen.height*0.15f),"")){
 Application.OpenURL("http://games.example/more");	
 }
 

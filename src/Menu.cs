@@ -18,7 +18,7 @@ public class Menu : MonoBehaviour
 		
 // Centred button at 30% of the screen height. The splash scene loads first and then forwards to
 // the garage.
-if (GUI.Button(new Rect(Screen.width*(float)0.15,Screen.height*(float)0.3,Screen.width*(float)0.7,Screen.height*(float)0.15),"")){
+if (GUI.Button(new Rect(Screen.width*0.15f,Screen.height*0.3f,Screen.width*0.7f,Screen.height*0.15f),"")){
 Application.LoadLevel("load");	
 }
 

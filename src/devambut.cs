@@ -37,7 +37,7 @@ public class devambut : MonoBehaviour {
 
 
 
-if (GUI.Button(new Rect(Screen.width*(float)0, Screen.height*(float)0.25, Screen.width*(float)0.1, Screen.height*(float)0.06),"")){
+if (GUI.Button(new Rect(Screen.width*0f, Screen.height*0.25f, Screen.width*0.1f, Screen.height*0.06f),"")){
 // Restores normal time. Clearing all three flags hides the resume, garage and home buttons as a
 // set.
 Time.timeScale=1;

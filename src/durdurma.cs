@@ -19,7 +19,7 @@ GUI.skin=skiss;
 
  // Pause button. With time scale 0, time-based updates and physics stop until one of the three
  // buttons restores it.
- if (GUI.Button(new Rect(Screen.width*(float)0, Screen.height*(float)0.13, Screen.width*(float)0.1, Screen.height*(float)0.06),"")){
+ if (GUI.Button(new Rect(Screen.width*0f, Screen.height*0.13f, Screen.width*0.1f, Screen.height*0.06f),"")){
 Time.timeScale=0;
 
 // Shows the resume, garage and home buttons together.

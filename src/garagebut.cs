@@ -35,7 +35,7 @@ public class garagebut : MonoBehaviour {
 		if(button2==x){
 
 
-if (GUI.Button(new Rect(Screen.width*(float)0, Screen.height*(float)0.33, Screen.width*(float)0.1, Screen.height*(float)0.06),"")){
+if (GUI.Button(new Rect(Screen.width*0f, Screen.height*0.33f, Screen.width*0.1f, Screen.height*0.06f),"")){
 	// Time scale carries across scene loads, so it must be set back to 1 here or the garage would
 	// open frozen.
 	Time.timeScale=1;

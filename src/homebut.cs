@@ -36,7 +36,7 @@ public class homebut : MonoBehaviour {
 		if(button3==x){
 
 
-if (GUI.Button(new Rect(Screen.width*(float)0, Screen.height*(float)0.41, Screen.width*(float)0.1, Screen.height*(float)0.06),"")){
+if (GUI.Button(new Rect(Screen.width*0f, Screen.height*0.41f, Screen.width*0.1f, Screen.height*0.06f),"")){
 // Time scale must be reset before leaving, since it carries into the main menu scene.
 Time.timeScale=1;
 Application.LoadLevel("Menu");

@@ -22,7 +22,7 @@ public class satilal2 : MonoBehaviour
 		// bought only once.
 		if((CameraPanLeft.PressCount==2)&&(PlayerPrefs.GetInt("satılmıssa2", 0)==0)){//OYUN SATIŞ
 			
-         if (GUI.Button(new Rect(Screen.width*(float)0.55, Screen.height*(float)0.89, Screen.width*(float)0.3, Screen.height*(float)0.08),"")){
+         if (GUI.Button(new Rect(Screen.width*0.55f, Screen.height*0.89f, Screen.width*0.3f, Screen.height*0.08f),"")){
 				// Exactly 8000 is enough. With 10000 saved, the balance becomes 2000.
 				if((PlayerPrefs.GetInt("toplamPara", 0))>=8000){
 				// Unlocks the play button for slot 2.

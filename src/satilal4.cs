@@ -21,7 +21,7 @@ public class satilal4 : MonoBehaviour
 		// The buy button appears only on slot 4 while the sold flag is still 0.
 		if((CameraPanLeft.PressCount==4)&&(PlayerPrefs.GetInt("satılmıssa4", 0)==0)){//OYUN SATIŞ
 			
-         if (GUI.Button(new Rect(Screen.width*(float)0.55, Screen.height*(float)0.89, Screen.width*(float)0.3, Screen.height*(float)0.08),"")){
+         if (GUI.Button(new Rect(Screen.width*0.55f, Screen.height*0.89f, Screen.width*0.3f, Screen.height*0.08f),"")){
 				// The balance must be above 30000. With 40000 saved, it becomes 10000.
 				if((PlayerPrefs.GetInt("toplamPara", 0))>30000){
 					

@@ -21,7 +21,7 @@ public class satinal : MonoBehaviour
 		// The buy button appears only on slot 1 while the sold flag is still 0.
 		if((CameraPanLeft.PressCount==1)&&(PlayerPrefs.GetInt("satı", 0)==0)){//OYUN SATIŞ
 			
-         if (GUI.Button(new Rect(Screen.width*(float)0.55, Screen.height*(float)0.89, Screen.width*(float)0.3, Screen.height*(float)0.08),"")){
+         if (GUI.Button(new Rect(Screen.width*0.55f, Screen.height*0.89f, Screen.width*0.3f, Screen.height*0.08f),"")){
 				// Exactly 3500 is enough. With 5000 saved, the balance becomes 1500.
 				if((PlayerPrefs.GetInt("toplamPara", 0))>=3500){
 					
