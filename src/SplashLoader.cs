@@ -21,9 +21,8 @@ public class SplashLoader : MonoBehaviour {
 	}
 	
 	void Update () {
-				bool x = true;
 		
-		if(secd1==x){
+		if(secd1){
 	
 		
             // Called every frame once the flag is set, until the scene switch takes effect.

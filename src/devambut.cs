@@ -27,13 +27,12 @@ public class devambut : MonoBehaviour {
     }	
 	
 	void OnGUI(){
-		bool x = true;
 		GUI.skin=skiss;
 
 
 		
 		// The resume button exists only while the game is paused.
-		if(button1==x){
+		if(button1){
 
 
 

@@ -28,11 +28,10 @@ public class garagebut : MonoBehaviour {
     }	
 	
 	void OnGUI(){
-		bool x = true;
 		GUI.skin=skiss;
 
 		// Shown only while paused, next to the resume and home buttons.
-		if(button2==x){
+		if(button2){
 
 
 if (GUI.Button(new Rect(Screen.width*0f, Screen.height*0.33f, Screen.width*0.1f, Screen.height*0.06f),"")){

@@ -29,11 +29,10 @@ public class homebut : MonoBehaviour {
     }	
 	
 	void OnGUI(){
-		bool x = true;
 		GUI.skin=skiss;
 
 		// Shown only while paused, next to the resume and garage buttons.
-		if(button3==x){
+		if(button3){
 
 
 if (GUI.Button(new Rect(Screen.width*0f, Screen.height*0.41f, Screen.width*0.1f, Screen.height*0.06f),"")){

@@ -20,9 +20,8 @@ public class load2 : MonoBehaviour {
 	}
 	
 	void Update () {
-		bool x = true;
 		
-		if(secd1==x){
+		if(secd1){
 		
             // Called every frame once the flag is set, until the scene switch takes effect.
             Application.LoadLevel("gemis1");

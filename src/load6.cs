@@ -21,8 +21,7 @@ public class load6 : MonoBehaviour
     public virtual void Update()
     {
         // After three seconds every Update asks to load gemis4 until the scene changes.
-        bool x = true;
-        if (secd1 == x)
+        if (secd1)
             Application.LoadLevel("gemis4");
     }
 

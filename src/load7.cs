@@ -21,8 +21,7 @@ public class load7 : MonoBehaviour
     public virtual void Update()
     {
         // After three seconds every Update asks to load gemis5 until the scene changes.
-        bool x = true;
-        if (secd1 == x)
+        if (secd1)
             Application.LoadLevel("gemis5");
     }
 
